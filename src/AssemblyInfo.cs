@@ -18,3 +18,4 @@ using System.Runtime.CompilerServices;
 // by using the '*' as shown below:
 
 [assembly: AssemblyVersion("1.9999.9999.9999")]
+[assembly: InternalsVisibleTo("Google_DDNS_Updater.Tests")]

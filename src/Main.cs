@@ -107,7 +107,7 @@ namespace Google_DDNS_Updater
             }
             else
             {
-                TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + name + ":" + GetResult(new Uri("https://domains.google.com/nic/update?hostname=" + domain.Text + "&myip=" + TextBox_IPAddress.Text), username.Text, password.Text);
+                TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + name + ":" + GetResult(new Uri(My.MySettingsProperty.Settings.Server1 + "/nic/update?hostname=" + domain.Text + "&myip=" + TextBox_IPAddress.Text), username.Text, password.Text);
             }
         }
 
@@ -125,7 +125,7 @@ namespace Google_DDNS_Updater
             }
             else
             {
-                TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + name + ":" + GetResult(new Uri("https://domains.google.com/nic/update?hostname=" + domain.Text + "&myip=" + TextBox_IPAddress.Text), username.Text, password.Text);
+                TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + name + ":" + GetResult(new Uri(My.MySettingsProperty.Settings.Server1 + "/nic/update?hostname=" + domain.Text + "&myip=" + TextBox_IPAddress.Text), username.Text, password.Text);
             }
         }
 
@@ -142,13 +142,13 @@ namespace Google_DDNS_Updater
 
         private void Button_GetIP_S1_Click(object sender, EventArgs e)
         {
-            TextBox_IPAddress.Text = GetResult(new Uri("https://domains.google.com/checkip"), "", "");
+            TextBox_IPAddress.Text = GetResult(new Uri(My.MySettingsProperty.Settings.Server1 + "/checkip"), "", "");
             TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + "IP Form Server 1: " + TextBox_IPAddress.Text;
         }
 
         private void Button_GetIP_S2_Click(object sender, EventArgs e)
         {
-            TextBox_IPAddress.Text = GetResult(new Uri("http://tools.feron.it/php/ip.php"), "", "");
+            TextBox_IPAddress.Text = GetResult(new Uri(My.MySettingsProperty.Settings.Server2 + "/php/ip.php"), "", "");
             TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + "IP Form Server 2: " + TextBox_IPAddress.Text;
         }
 

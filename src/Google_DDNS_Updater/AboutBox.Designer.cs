@@ -47,6 +47,7 @@ namespace Google_DDNS_Updater
             this.Weblink = new LinkLabel();
             this.emaillink = new LinkLabel();
             this.PictureBox1 = new PictureBox();
+            this.LinkLabel_src = new LinkLabel();
             ((ISupportInitialize)this.PictureBox1).BeginInit();
             this.SuspendLayout();
             // 
@@ -139,11 +140,23 @@ namespace Google_DDNS_Updater
             this.PictureBox1.TabIndex = 8;
             this.PictureBox1.TabStop = false;
             // 
+            // LinkLabel_src
+            // 
+            this.LinkLabel_src.AutoSize = true;
+            this.LinkLabel_src.LinkBehavior = LinkBehavior.NeverUnderline;
+            this.LinkLabel_src.Location = new Point(13, 253);
+            this.LinkLabel_src.Name = "LinkLabel_src";
+            this.LinkLabel_src.Size = new Size(89, 12);
+            this.LinkLabel_src.TabIndex = 9;
+            this.LinkLabel_src.TabStop = true;
+            this.LinkLabel_src.Text = "Source Code(C#)";
+            // 
             // AboutBox
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 12.0f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(286, 268);
+            this.Controls.Add(this.LinkLabel_src);
             this.Controls.Add(this.PictureBox1);
             this.Controls.Add(this.emaillink);
             this.Controls.Add(this.Weblink);
@@ -284,6 +297,29 @@ namespace Google_DDNS_Updater
             get { return _PictureBox1; }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set { _PictureBox1 = value; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [AccessedThroughProperty("LinkLabel_src")]
+        private LinkLabel _LinkLabel_src;
+        internal LinkLabel LinkLabel_src
+        {
+            get { return _LinkLabel_src; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                LinkLabelLinkClickedEventHandler valueEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_src_LinkClicked);
+                if (_LinkLabel_src != null)
+                {
+                    _LinkLabel_src.LinkClicked -= valueEventHandler;
+                }
+
+                _LinkLabel_src = value;
+                if (_LinkLabel_src != null)
+                {
+                    _LinkLabel_src.LinkClicked += valueEventHandler;
+                }
+            }
         }
     }
 }

@@ -46,6 +46,12 @@ namespace Google_DDNS_Updater
             Process.Start("mailto:support@mail.example");
         }
 
+        // Click to goto DDNS Updater's source code, on its project page
+        private void LinkLabel_src_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Weblink_LinkClicked(sender, e);
+        }
+
         // Close button
         private void Button_Close_Click(object sender, EventArgs e)
         {
