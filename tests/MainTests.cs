@@ -299,7 +299,7 @@ namespace Google_DDNS_Updater.Tests
             Assert.Equal("Copyright ©  Example Author 2016", about.LabelCopyright.Text);
             Assert.Equal("Example Company", about.LabelCompanyName.Text);
             Assert.Equal("Google DDNS Update Utility", about.TextBoxDescription.Text);
-            Assert.True(about.LinkLabel_src.Visible);
+            Assert.Equal("Source Code(C#)", about.Controls["LinkLabel_src"].Text);
             about.Button_Close.PerformClick();
             Assert.True(about.IsDisposed);
             main.Button_About.PerformClick();
