@@ -53,23 +53,28 @@ namespace Google_DDNS_Updater.Tests
             }
         }
 
-        // Runs the program's start; the action gets the main window once it shows, and must close it.
-        private static void RunStart(Action<Main> action)
+        // Runs the action while a timer on this thread calls tick; it ticks inside modal loops and the start's message loop too.
+        private static void WhileTicking(Action tick, Action action)
         {
             using (Timer timer = new Timer { Interval = 50 })
             {
-                timer.Tick += (sender, e) =>
-                {
-                    Main main = Application.OpenForms.OfType<Main>().FirstOrDefault(form => form.Visible);
-                    if (main != null)
-                    {
-                        timer.Stop();
-                        action(main);
-                    }
-                };
+                timer.Tick += (sender, e) => tick();
                 timer.Start();
-                My.MyApplication.Main();
+                action();
             }
+        }
+
+        // Runs the program's start; the action gets the main window once it shows, and must close it.
+        private static void RunStart(Action<Main> action)
+        {
+            WhileTicking(() =>
+            {
+                Main main = Application.OpenForms.OfType<Main>().FirstOrDefault(form => form.Visible);
+                if (main != null)
+                {
+                    action(main);
+                }
+            }, My.MyApplication.Main);
         }
 
         private static Main ShowMain()
@@ -91,19 +96,14 @@ namespace Google_DDNS_Updater.Tests
         private static List<string> MessageBoxes(Action action)
         {
             List<string> texts = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
+            WhileTicking(() =>
             {
-                timer.Tick += (sender, e) =>
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray())
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray())
-                    {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            }, action);
             return texts;
         }
 
@@ -266,21 +266,15 @@ namespace Google_DDNS_Updater.Tests
         {
             Main main = ShowMain();
             string file = Path.Combine(Path.GetTempPath(), "ddns-log-" + Guid.NewGuid().ToString("N") + ".txt");
-            using (Timer timer = new Timer { Interval = 50 })
+            WhileTicking(() =>
             {
-                timer.Tick += (sender, e) =>
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Visible && form.Text == "Save Log As");
+                if (dialog != null)
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Text == "Save Log As");
-                    if (dialog != null)
-                    {
-                        timer.Stop();
-                        dialog.Controls.OfType<ComboBox>().First(box => box.Text.StartsWith("Google_DDNS_Updater_Log_")).Text = file;
-                        dialog.Controls.OfType<Button>().First(button => button.Text == "Save").PerformClick();
-                    }
-                };
-                timer.Start();
-                main.Button_Save_Log.PerformClick();
-            }
+                    dialog.Controls.OfType<ComboBox>().First(box => box.Text.StartsWith("Google_DDNS_Updater_Log_")).Text = file;
+                    dialog.Controls.OfType<Button>().First(button => button.Text == "Save").PerformClick();
+                }
+            }, main.Button_Save_Log.PerformClick);
             Assert.Equal(main.TextBox_Result.Text, File.ReadAllText(file));
             File.Delete(file);
             main.Button_Clear_Log.PerformClick();
