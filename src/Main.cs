@@ -33,6 +33,10 @@ namespace Google_DDNS_Updater
                 reader = new StreamReader(response.GetResponseStream());
                 result = reader.ReadToEnd();
             }
+            catch (WebException ex)
+            {
+                result = "Error - " + ex.Message;
+            }
             finally
             {
                 if (response != null)
@@ -41,7 +45,7 @@ namespace Google_DDNS_Updater
                 }
             }
 
-            switch (result)
+            switch (result.Split(' ')[0])
             {
                 case "good":
                     result = "Success - " + result;
@@ -287,6 +291,11 @@ namespace Google_DDNS_Updater
         {
             if (Button_StartAutoUpdate.Text == "Start")
             {
+                if (!Versioned.IsNumeric(TextBox_UpdateInterval.Text) || Math.Round(Conversions.ToDouble(TextBox_UpdateInterval.Text) * 60000d) < 1d)
+                {
+                    ReportInputError("Auto Update: Interval Error", "Please enter the update interval in minutes");
+                    return;
+                }
                 TextBox_Result.Text = TextBox_Result.Text + LogPrefix() + "Auto Update Start";
                 Button_StartAutoUpdate.Text = "Stop";
                 Timer_Auto_Update.Interval = checked((int)Math.Round(Conversions.ToDouble(TextBox_UpdateInterval.Text) * 60000d));

@@ -142,6 +142,10 @@ namespace Google_DDNS_Updater.Tests
             main.Button_GetIP_S2.PerformClick();
             Assert.Equal("127.0.0.1", main.TextBox_IPAddress.Text);
             Assert.EndsWith("IP Form Server 2: 127.0.0.1", main.TextBox_Result.Text);
+
+            My.MySettingsProperty.Settings["Server2"] = address + "/down";
+            main.Button_GetIP_S2.PerformClick();
+            Assert.EndsWith("IP Form Server 2: Error - The remote server returned an error: (404) Not Found.", main.TextBox_Result.Text);
         }
 
         [Fact]
@@ -218,6 +222,14 @@ namespace Google_DDNS_Updater.Tests
             Assert.Contains("Auto Update Stop", main.TextBox_Result.Text);
             Assert.EndsWith("Domain 2 & 3: IP Address & Data Error", main.TextBox_Result.Text);
             PumpUntil(() => boxes.Count == 1);
+
+            foreach (string interval in new[] { "", "0" })
+            {
+                MessageBoxes(() => main.TextBox_UpdateInterval.Text = interval);
+                Assert.Equal(new[] { "Please enter the update interval in minutes" }, MessageBoxes(main.Button_StartAutoUpdate.PerformClick));
+                Assert.EndsWith("Auto Update: Interval Error", main.TextBox_Result.Text);
+                Assert.Equal("Start", main.Button_StartAutoUpdate.Text);
+            }
         }
 
         [Fact]
