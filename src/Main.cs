@@ -1328,16 +1328,15 @@ namespace Google_DDNS_Updater
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                MouseEventHandler NotifyIcon_MouseDoubleClickEventHandler = new MouseEventHandler(NotifyIcon_MouseDoubleClick);
                 if (_NotifyIcon != null)
                 {
-                    _NotifyIcon.MouseDoubleClick -= NotifyIcon_MouseDoubleClickEventHandler;
+                    _NotifyIcon.MouseDoubleClick -= NotifyIcon_MouseDoubleClick;
                 }
 
                 _NotifyIcon = value;
                 if (_NotifyIcon != null)
                 {
-                    _NotifyIcon.MouseDoubleClick += NotifyIcon_MouseDoubleClickEventHandler;
+                    _NotifyIcon.MouseDoubleClick += NotifyIcon_MouseDoubleClick;
                 }
             }
         }

@@ -189,16 +189,15 @@ namespace Google_DDNS_Updater
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler valueEventHandler = new EventHandler(Button_Close_Click);
                 if (_Button_Close != null)
                 {
-                    _Button_Close.Click -= valueEventHandler;
+                    _Button_Close.Click -= Button_Close_Click;
                 }
 
                 _Button_Close = value;
                 if (_Button_Close != null)
                 {
-                    _Button_Close.Click += valueEventHandler;
+                    _Button_Close.Click += Button_Close_Click;
                 }
             }
         }
@@ -252,16 +251,15 @@ namespace Google_DDNS_Updater
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler valueEventHandler = new LinkLabelLinkClickedEventHandler(Weblink_LinkClicked);
                 if (_Weblink != null)
                 {
-                    _Weblink.LinkClicked -= valueEventHandler;
+                    _Weblink.LinkClicked -= Weblink_LinkClicked;
                 }
 
                 _Weblink = value;
                 if (_Weblink != null)
                 {
-                    _Weblink.LinkClicked += valueEventHandler;
+                    _Weblink.LinkClicked += Weblink_LinkClicked;
                 }
             }
         }
@@ -275,16 +273,15 @@ namespace Google_DDNS_Updater
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler valueEventHandler = new LinkLabelLinkClickedEventHandler(emaillink_LinkClicked);
                 if (_emaillink != null)
                 {
-                    _emaillink.LinkClicked -= valueEventHandler;
+                    _emaillink.LinkClicked -= emaillink_LinkClicked;
                 }
 
                 _emaillink = value;
                 if (_emaillink != null)
                 {
-                    _emaillink.LinkClicked += valueEventHandler;
+                    _emaillink.LinkClicked += emaillink_LinkClicked;
                 }
             }
         }
@@ -308,16 +305,15 @@ namespace Google_DDNS_Updater
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                LinkLabelLinkClickedEventHandler valueEventHandler = new LinkLabelLinkClickedEventHandler(LinkLabel_src_LinkClicked);
                 if (_LinkLabel_src != null)
                 {
-                    _LinkLabel_src.LinkClicked -= valueEventHandler;
+                    _LinkLabel_src.LinkClicked -= LinkLabel_src_LinkClicked;
                 }
 
                 _LinkLabel_src = value;
                 if (_LinkLabel_src != null)
                 {
-                    _LinkLabel_src.LinkClicked += valueEventHandler;
+                    _LinkLabel_src.LinkClicked += LinkLabel_src_LinkClicked;
                 }
             }
         }
