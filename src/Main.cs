@@ -13,7 +13,7 @@ namespace Google_DDNS_Updater
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public class Main : Form
     {
-        public Main() : base()
+        public Main()
         {
             Load += Main_Load;
             InitializeComponent();

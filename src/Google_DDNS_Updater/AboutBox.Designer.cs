@@ -15,7 +15,7 @@ namespace Google_DDNS_Updater
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
-            try { if ((disposing) && (components != null)) components.Dispose(); }
+            try { if (disposing && components != null) components.Dispose(); }
             finally { base.Dispose(disposing); }
         }
         // Required by the Windows Form Designer

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
-using System.Net.NetworkInformation;
 using System.Windows.Forms;
 
 namespace Google_DDNS_Updater
@@ -18,7 +17,7 @@ namespace Google_DDNS_Updater
         private void AboutBox_Load(object sender, EventArgs e)
         {
             string ApplicationTitle;
-            if ((Operators.CompareString(My.MyProject.Application.Info.Title, "", false) != 0))
+            if (Operators.CompareString(My.MyProject.Application.Info.Title, "", false) != 0)
             {
                 ApplicationTitle = My.MyProject.Application.Info.Title;
             }
